@@ -12,15 +12,13 @@ namespace Guestbook.Unity
         public static T UnityToT<T>(string name)
         {
             IUnityContainer container = CreateContainer();
-            T myObject = container.Resolve<T>(name);
-            return myObject;
+            return container.Resolve<T>(name);
         }
 
         public static T UnityToT<T>()
         {
             IUnityContainer container = CreateContainer();
-            T myObject = container.Resolve<T>();
-            return myObject;
+            return container.Resolve<T>();
         }
 
 

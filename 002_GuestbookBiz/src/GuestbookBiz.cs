@@ -39,7 +39,7 @@ namespace Guestbook.Biz
         {
             return _guestbookDal.Load(sysNo);
         }
-        public IList<Guestbook.Model.GuestbookInfo> GetList()
+        public IList<GuestbookInfo> GetList()
         {
             return _guestbookDal.GetList();
         }
